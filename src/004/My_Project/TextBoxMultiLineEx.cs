@@ -1,0 +1,59 @@
+using System.Text;
+
+namespace GarnoRex
+{
+    public class TextBoxMultiLineEx : System.Windows.Forms.TextBox
+    {
+        private System.Text.Encoding _hEncoding;
+        private System.Windows.Forms.Timer _Timer;
+        private const int SIZE_MAX = 131072;
+
+        public TextBoxMultiLineEx()
+        {
+            // バイトサイズに使用するエンコードを指定します
+            _hEncoding = System.Text.Encoding.GetEncoding("Shift_JIS");
+            // 最大バイトサイズ確認タイマの設定をします
+            _Timer = new System.Windows.Forms.Timer();
+            _Timer.Enabled = false;
+            _Timer.Interval = 1000;
+            _Timer.Tick += _Timer_Tick;
+        }
+
+        private void _Timer_Tick(object sender, System.EventArgs e)
+        {
+            // 最大バイトサイズ超えを確認し、確認タイマを停止します
+            System.Windows.Forms.Timer checkTimer = (System.Windows.Forms.Timer)sender;
+            checkTimer.Stop();
+            int TextSize = _hEncoding.GetBytes(this.Text).Length;
+            if (TextSize <= SIZE_MAX) return;
+            // 選択を解除します
+            // 先頭から超過ぶんを削除します
+            // 末尾へスクロールします
+            this.Select(0, TextSize - SIZE_MAX);
+            this.SelectedText = null;
+            this.SelectionStart = this.Text.Length;
+            this.ScrollToCaret();
+        }
+
+        public void AppendLine(string text)
+        {
+            // 入力値を確認し、大丈夫なら追加します。
+            if (text == null) return;
+            AppendText(text);
+            AppendText("\r\n");
+            // 最大バイトサイズ確認タイマを開始します
+            _Timer.Stop();
+            _Timer.Start();
+        }
+
+        public void Append(string text)
+        {
+            // 入力値を確認し、大丈夫なら追加します。
+            if (text == null) return;
+            AppendText(text);
+            // 最大バイトサイズ確認タイマを開始します
+            _Timer.Stop();
+            _Timer.Start();
+        }
+    }
+}
