@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 namespace GarnoRex
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainBox : System.Windows.Forms.Form
     {
         public MainBox()

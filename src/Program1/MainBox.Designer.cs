@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace GarnoRex
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class MainBox : System.Windows.Forms.Form
 	{
 		internal virtual Panel Panel1

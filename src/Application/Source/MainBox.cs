@@ -1,8 +1,6 @@
 using GarnoRex.My;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.Devices;
-using Microsoft.VisualBasic.FileIO;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Net.Sockets;

@@ -12,7 +12,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace GarnoRex
 {
-	[DesignerGenerated()]
 	public partial class MainBox : Form
 	{
 
