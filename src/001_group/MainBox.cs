@@ -28,9 +28,10 @@ namespace GarnoRex
                     // 再接続
                     if (bgwTcpReceiving.IsBusy == true)
                     {
-                        bgwTcpReceiving.CancelAsync();
                         while (bgwTcpReceiving.IsBusy)
                         {
+                            // 応答の処理で受信待ちが再開された場合も停止する
+                            bgwTcpReceiving.CancelAsync();
                             Application.DoEvents();
                         }
                         txtNetworkLPT.Clear();
