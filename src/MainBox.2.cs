@@ -64,6 +64,18 @@ namespace GarnoRex
             NetworkClient.TitleText = this.Text;
         }
 
+        // Enter キーで既定のボタン（AcceptButton）を押します
+        // （Mono は押す前にフォーカスをボタンへ移すので、入力欄の Leave で AcceptButton が解除されてしまうため）
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && this.AcceptButton != null)
+            {
+                this.AcceptButton.PerformClick();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
         private void Form_Load(object sender, System.EventArgs e)
         {
             // 起動回数の取得
@@ -302,9 +314,10 @@ namespace GarnoRex
             // TCPの待機を停止
             if (bgwTcpReceiving.IsBusy)
             {
-                bgwTcpReceiving.CancelAsync();
                 while (bgwTcpReceiving.IsBusy)
                 {
+                    // 応答の処理で受信待ちが再開された場合も停止する
+                    bgwTcpReceiving.CancelAsync();
                     Application.DoEvents();
                 }
                 txtNetworkLPT.Clear();
