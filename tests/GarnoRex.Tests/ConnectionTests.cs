@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace GarnoRex.Tests
+{
+    public class ConnectionTests
+    {
+        [Theory]
+        [InlineData("TCP")]
+        [InlineData("UDP")]
+        public void CommandReachesDeviceAndReplyIsLogged(string cm)
+        {
+            using (Device device = new Device())
+            using (Tool tool = new Tool())
+            {
+                tool.Connect(cm, device);
+                tool.Send("#$01Od+0002");
+                Assert.True(tool.WaitFor(() => device.Got("#$01Od+0002")));
+                Assert.True(tool.WaitFor(() => tool.Box.txtReceived.Text.Contains("#$01Od+0002\r\n")));
+                Assert.Contains("#$01Od+0002\r\n", tool.Box.txtSend.Text);
+                Assert.Empty(tool.Messages);
+            }
+        }
+
+        [Fact]
+        public void DroppedTcpConnectionIsRetried()
+        {
+            using (Device device = new Device())
+            using (Tool tool = new Tool())
+            {
+                tool.Connect("TCP", device);
+                device.Stop();
+                Assert.True(tool.WaitFor(() => tool.Box.Text.EndsWith("TCPポート 再試行...")));
+                Assert.False(tool.Box.btnSend.Enabled);
+                device.Start();
+                Assert.True(tool.WaitFor(() => tool.Box.btnSend.Enabled, 10000));
+                tool.Send("#$01Oa+0001");
+                Assert.True(tool.WaitFor(() => device.Got("#$01Oa+0001")));
+                Assert.Empty(tool.Messages);
+            }
+        }
+    }
+}
