@@ -92,12 +92,13 @@ namespace GarnoRex
                         AsynchronousClient.sendDone.Reset();
                         AsynchronousClient.Send(NetworkClient.tcpSocket, cmdLine.Trim() + "\r");
                         AsynchronousClient.sendDone.WaitOne();
-                        Application.DoEvents();
                         if (!NetworkClient.tcpReSend || cmdLinesNum > 1)
                         {
                             this.txtSend.AppendLine(cmdLine.Trim());
                         }
                         NetworkClient.tcpReSend = false;
+                        // 応答の処理（次のコマンド送信）は送信ログへ追加してから行う
+                        Application.DoEvents();
                         if (!bgwTcpReceiving.IsBusy) return null;
                     }
                 }

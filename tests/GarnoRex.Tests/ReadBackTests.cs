@@ -40,6 +40,7 @@ namespace GarnoRex.Tests
                 Assert.Equal(box.btnTestPattern_ON.Left - 4, box.lblHighLight_2.Left);
                 Assert.Equal(box.btnMute_VideoOnly.Left - 4, box.lblHighLight_3.Left);
                 Assert.Equal(box.btnFreeze_ON.Left - 4, box.lblHighLight_4.Left);
+                Assert.EndsWith("#$01oH00000\r\n#$01oA00000\r\n#$01oB00000\r\n", box.txtSend.Text);
                 Assert.Equal(4, tool.Messages.Count);
             }
         }
