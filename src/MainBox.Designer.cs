@@ -813,7 +813,7 @@ namespace GarnoRex
             this.numID_0.Name = "numID_0";
             this.numID_0.Size = new System.Drawing.Size(72, 23);
             this.numID_0.TabIndex = 18;
-            this.numID_0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numID_0.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numID_0.Value = new decimal(new int[] {
             1,
             0,
@@ -1873,7 +1873,7 @@ namespace GarnoRex
             this.numID_1.Name = "numID_1";
             this.numID_1.Size = new System.Drawing.Size(72, 23);
             this.numID_1.TabIndex = 3;
-            this.numID_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numID_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numID_1.Value = new decimal(new int[] {
             1,
             0,
@@ -2574,7 +2574,7 @@ namespace GarnoRex
             this.numPatternWrite.Name = "numPatternWrite";
             this.numPatternWrite.Size = new System.Drawing.Size(72, 23);
             this.numPatternWrite.TabIndex = 16;
-            this.numPatternWrite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numPatternWrite.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numPatternWrite.Value = new decimal(new int[] {
             1,
             0,
@@ -2615,7 +2615,7 @@ namespace GarnoRex
             this.numPatternRead.Name = "numPatternRead";
             this.numPatternRead.Size = new System.Drawing.Size(72, 23);
             this.numPatternRead.TabIndex = 13;
-            this.numPatternRead.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numPatternRead.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numPatternRead.Value = new decimal(new int[] {
             1,
             0,
@@ -2720,7 +2720,7 @@ namespace GarnoRex
             this.numID_2.Name = "numID_2";
             this.numID_2.Size = new System.Drawing.Size(72, 23);
             this.numID_2.TabIndex = 3;
-            this.numID_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numID_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numID_2.Value = new decimal(new int[] {
             1,
             0,
@@ -3051,7 +3051,7 @@ namespace GarnoRex
             this.numID_3.Name = "numID_3";
             this.numID_3.Size = new System.Drawing.Size(72, 23);
             this.numID_3.TabIndex = 3;
-            this.numID_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numID_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.numID_3.Value = new decimal(new int[] {
             1,
             0,
