@@ -245,7 +245,8 @@ namespace GarnoRex
             // ポートが開いていない場合、開く
             const bool bEnableDTR = true;
             const bool bEnableRTS = true;
-            if (!SerialPort1.IsOpen && ctrlSender.SelectedIndex != -1 && ctrlSender.Text.Contains("COM"))
+            // （Mono ではシリアルポート名が /dev/tty～ となる）
+            if (!SerialPort1.IsOpen && ctrlSender.SelectedIndex != -1 && (ctrlSender.Text.Contains("COM") || ctrlSender.Text.StartsWith("/dev/")))
             {
                 try
                 {
