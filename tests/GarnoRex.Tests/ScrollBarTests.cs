@@ -23,8 +23,9 @@ namespace GarnoRex.Tests
                 Assert.Equal("100.0", box.txtZoomSize.Text);
                 Assert.True(tool.WaitFor(() => device.Got("#$01Za00000")));
                 box.txtZoomSize.Text = "50.0";
+                tool.Click(box.btnZoomSize);
+                Assert.True(tool.WaitFor(() => device.Got("#$01Za-0500")));
                 Assert.Equal(500, box.hsbZoomSize.Value);
-                Assert.DoesNotContain("#$01Za-0500", box.txtSend.Text);
             }
         }
 
