@@ -2279,6 +2279,7 @@ namespace GarnoRex
             // 
             this.hsbHorizontalCutSize.Location = new System.Drawing.Point(360, 344);
             this.hsbHorizontalCutSize.Maximum = 1000;
+            this.hsbHorizontalCutSize.Minimum = -1000;
             this.hsbHorizontalCutSize.Name = "hsbHorizontalCutSize";
             this.hsbHorizontalCutSize.Size = new System.Drawing.Size(32, 24);
             this.hsbHorizontalCutSize.TabIndex = 35;

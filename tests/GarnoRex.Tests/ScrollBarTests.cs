@@ -43,6 +43,8 @@ namespace GarnoRex.Tests
                 Assert.Equal("10.0", box.txtBezelWidth.Text);
                 Assert.Equal(100, scroll.NewValue);
                 Assert.True(tool.WaitFor(() => device.Got("#$01Mg+0100")));
+                box.txtHorizontalCutSize.Text = "-50.0";
+                Assert.Equal(-500, box.hsbHorizontalCutSize.Value);
             }
         }
 
