@@ -71,6 +71,7 @@ namespace GarnoRex
         {
             if (_fileName != null)
             {
+                _fileName = Text;
                 string temp = string.Copy(_fileName);
                 Text = PathEllipsis(temp, Font, Size);
             }

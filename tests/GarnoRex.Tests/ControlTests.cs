@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,6 +28,16 @@ namespace GarnoRex.Tests
             Tool.Call(box, "OnKeyPress", minus);
             Assert.True(letter.Handled);
             Assert.False(minus.Handled);
+        }
+
+        [Fact]
+        public void PathBoxKeepsTheTypedPath()
+        {
+            TextBoxPathnameEx box = new TextBoxPathnameEx { FileName = "/tmp/a.txt" };
+            Tool.Call(box, "OnEnter", EventArgs.Empty);
+            box.Text = "/tmp/b.txt";
+            Tool.Call(box, "OnLeave", EventArgs.Empty);
+            Assert.Equal("/tmp/b.txt", box.FileName);
         }
 
         [Fact]
