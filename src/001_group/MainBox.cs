@@ -213,7 +213,14 @@ namespace GarnoRex
             }
             this.txtNetworkLPT.Clear();
             this.Refresh();
-            NetworkClient.tcpSocket.Shutdown(SocketShutdown.Both);
+            try
+            {
+                NetworkClient.tcpSocket.Shutdown(SocketShutdown.Both);
+            }
+            catch (SocketException)
+            {
+                // 相手側からリセットされた接続は閉じるだけ
+            }
             NetworkClient.tcpSocket.Close();
             NetworkClient.tcpSocket = null;
             if (!e.Cancelled)

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,6 +40,27 @@ namespace GarnoRex.Tests
                 Assert.True(tool.WaitFor(() => device.Got("#$01Oa+0001")));
                 Assert.Empty(tool.Messages);
             }
+        }
+
+        [Fact]
+        public void ResetTcpConnectionIsRetried()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            using (Tool tool = new Tool())
+            {
+                tool.Box.txtNetworkIP.Text = "127.0.0.1";
+                tool.Box.txtNetworkPT.Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                tool.Box.cmbNetworkCM.SelectedItem = "TCP";
+                Socket peer = listener.AcceptSocket();
+                Assert.True(tool.WaitFor(() => tool.Box.btnSend.Enabled));
+                // 相手側がリセット（RST）で切断する
+                peer.LingerState = new LingerOption(true, 0);
+                peer.Close();
+                Assert.True(tool.WaitFor(() => listener.Pending()));
+                Assert.Empty(tool.Messages);
+            }
+            listener.Stop();
         }
     }
 }
