@@ -62,5 +62,24 @@ namespace GarnoRex.Tests
             }
             listener.Stop();
         }
+
+        [Fact]
+        public void UdpRepliesGoOnAfterAFailedReceive()
+        {
+            using (Device device = new Device())
+            using (Tool tool = new Tool())
+            {
+                tool.Connect("UDP", device);
+                // 届かないポートへ送り、到達不能の通知で受信待ちを失敗させる（Linux では接続した UDP ソケットにだけ通知される）
+                Socket socket = NetworkClient.udpClient.Client;
+                socket.Connect(IPAddress.Loopback, Device.FreePort());
+                socket.Send(new byte[] { 13 });
+                tool.WaitFor(() => false, 500);
+                socket.Connect(IPAddress.Loopback, device.Port);
+                tool.Send("#$01Od+0002");
+                Assert.True(tool.WaitFor(() => tool.Box.txtReceived.Text.Contains("#$01Od+0002\r\n")));
+                Assert.Empty(tool.Messages);
+            }
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace GarnoRex.Tests
             if (!_process.HasExited) Stop();
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

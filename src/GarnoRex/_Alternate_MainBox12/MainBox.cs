@@ -1243,6 +1243,8 @@ namespace GarnoRex
 			}
 			catch (SocketException)
 			{
+				// 受信の失敗（送信先ポートへ届かなかった等）でも次の受信を待つ
+				udp.BeginReceive(new AsyncCallback(ReceiveCallbackUDP), udp);
 				return;
 			}
 			catch (System.ObjectDisposedException)
