@@ -29,10 +29,21 @@ namespace GarnoRex
             // 選択を解除します
             // 先頭から超過ぶんを削除します
             // 末尾へスクロールします
-            this.Select(0, TextSize - SIZE_MAX);
+            // （超過バイト数を文字数に直します）
+            char[] chars = this.Text.ToCharArray();
+            int length = 0;
+            for (int excess = TextSize - SIZE_MAX; excess > 0; length++) excess -= _hEncoding.GetByteCount(chars, length, 1);
+            this.Select(0, length);
             this.SelectedText = null;
             this.SelectionStart = this.Text.Length;
             this.ScrollToCaret();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // 最大バイトサイズ確認タイマを破棄します
+            if (disposing) _Timer.Dispose();
+            base.Dispose(disposing);
         }
 
         public void AppendLine(string text)
