@@ -81,6 +81,8 @@ namespace GarnoRex
                         this.Refresh();
                     }
                 }
+                // 応答待ちは送信前に始める（送信ループ中の応答の処理で受信したものも集める）
+                if (IsSync) BackupReceiving.BackupStart(10000);
                 int cmdLinesNum = cmdStr.Split('\r').Length;
                 foreach (string cmdLine in cmdStr.Split('\r'))
                 {
@@ -103,7 +105,6 @@ namespace GarnoRex
                     }
                 }
                 if (!IsSync) return null;
-                BackupReceiving.BackupStart(10000);
                 while (BackupReceiving.IsReceiving() == true)
                 {
                     if (!bgwTcpReceiving.IsBusy) return null;
