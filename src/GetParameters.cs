@@ -1,9 +1,6 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Windows.Forms;
-using GarnoRex;
 using System.Drawing;
-using System.Linq;
 
 namespace GarnoRex
 {
@@ -25,7 +22,7 @@ namespace GarnoRex
 
         private static int _phaseCode = 0;
 
-        private static string _bufferSting = string.Empty;
+        private static string _bufferString = string.Empty;
 
         private static int _ID = 0;
 
@@ -35,7 +32,7 @@ namespace GarnoRex
 
         #region Form Private Method
 
-        public static void InitializeModule(ref MainBox owner)
+        public static void InitializeModule(MainBox owner)
         {
             _myForm = owner;
         }
@@ -75,7 +72,7 @@ namespace GarnoRex
 
             _isBusy = true;
             _isComplete = false;
-            _bufferSting = string.Empty;
+            _bufferString = string.Empty;
 
             _myForm.tmrGetParameter.Stop();
             _myForm.tmrGetParameter.Start();
@@ -86,26 +83,22 @@ namespace GarnoRex
                 case 0:
                     ParameterName = "出力解像度の設定";
                     _cmd = "oD";
-                    string s0 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-                    return s0;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 case 1:
                     ParameterName = "ズームサイズ設定";
                     _cmd = "zA";
-                    string s1 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-                    return s1;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 case 2:
                     ParameterName = "マルチ画面モード";
                     _cmd = "mA";
-                    string s2 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-                    return s2;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 case 3:
                     ParameterName = "内蔵テストパターン";
                     _cmd = "oH";
-                    string s3 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-                    return s3;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 default:
                     return null;
@@ -124,10 +117,10 @@ namespace GarnoRex
             if (!_isBusy)
                 return null;
 
-            _bufferSting += resStr;
+            _bufferString += resStr;
 
-            int startIndex = _bufferSting.LastIndexOf(string.Format("#${0:00}{1}", _ID, _cmd)),
-                endIndex = _bufferSting.LastIndexOf("\r\n");
+            int startIndex = _bufferString.LastIndexOf(string.Format("#${0:00}{1}", _ID, _cmd)),
+                endIndex = _bufferString.LastIndexOf("\r\n");
 
             if ((startIndex == -1) | (endIndex == -1))
                 return null;
@@ -140,8 +133,8 @@ namespace GarnoRex
                 return null;
             }
 
-            string recv = _bufferSting.Substring(startIndex + 6, recvLen - 6);
-            _bufferSting = string.Empty;
+            string recv = _bufferString.Substring(startIndex + 6, recvLen - 6);
+            _bufferString = string.Empty;
 
             Int32 recvInt32 = 0;
 
@@ -153,10 +146,7 @@ namespace GarnoRex
             }
 
 
-            var _with1 = _myForm;
-
-
-            var _with2 = _with1.cmbResolution;
+            var comboBox = _myForm.cmbResolution;
 
             switch (_cmd)
             {
@@ -166,23 +156,21 @@ namespace GarnoRex
                 case "oD": // 映像出力解像度設定
 
                     // 範囲チェック
-                    if (recvInt32 < -1 || recvInt32 >= _with2.Items.Count)
+                    if (recvInt32 < -1 || recvInt32 >= comboBox.Items.Count)
                     {
                         _isBusy = false;
                         return null;
                     }
 
-                    _with2.SelectedIndex = recvInt32;
+                    comboBox.SelectedIndex = recvInt32;
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "入出間アスペクト処理設定";
                     _cmd = "oC";
 
-                    string s0 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s0;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -190,26 +178,24 @@ namespace GarnoRex
 
                 case "oC": // 入出間アスペクト処理設定
 
-                    _with2 = _with1.cmbAspect;
+                    comboBox = _myForm.cmbAspect;
 
                     // 範囲チェック
-                    if (recvInt32 < -1 || recvInt32 >= _with2.Items.Count)
+                    if (recvInt32 < -1 || recvInt32 >= comboBox.Items.Count)
                     {
                         _isBusy = false;
                         return null;
                     }
 
-                    _with2.SelectedIndex = recvInt32;
+                    comboBox.SelectedIndex = recvInt32;
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "シームレス繋ぎモード";
                     _cmd = "oE";
 
-                    string s1 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s1;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -217,30 +203,30 @@ namespace GarnoRex
 
                 case "oE": // シームレス繋ぎモード
 
-                    _with2 = _with1.cmbSeamlessMode;
+                    comboBox = _myForm.cmbSeamlessMode;
 
                     switch (recvInt32)
                     {
                         case 0:
-                            _with2.SelectedIndex = 0;
+                            comboBox.SelectedIndex = 0;
                             break;
                         case 1:
-                            _with2.SelectedIndex = 1;
+                            comboBox.SelectedIndex = 1;
                             break;
                         case 2:
-                            _with2.SelectedIndex = 2;
+                            comboBox.SelectedIndex = 2;
                             break;
                         case 3:
-                            _with2.SelectedIndex = 3;
+                            comboBox.SelectedIndex = 3;
                             break;
                         case 4:
-                            _with2.SelectedIndex = 4;
+                            comboBox.SelectedIndex = 4;
                             break;
                         case 5:
-                            _with2.SelectedIndex = 5;
+                            comboBox.SelectedIndex = 5;
                             break;
                         case -1:
-                            _with2.SelectedIndex = 6;
+                            comboBox.SelectedIndex = 6;
                             break;
                         default:
                             _isBusy = false;
@@ -248,15 +234,13 @@ namespace GarnoRex
                     }
 
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "パワーセーブ時間設定";
                     _cmd = "oG";
 
-                    string s2 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s2;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -265,18 +249,18 @@ namespace GarnoRex
                 case "oG":
 
 
-                    _with2 = _with1.cmbPowerSaving;
+                    comboBox = _myForm.cmbPowerSaving;
 
                     // 範囲チェック
-                    if (recvInt32 < -1 || recvInt32 >= _with2.Items.Count)
+                    if (recvInt32 < -1 || recvInt32 >= comboBox.Items.Count)
                     {
                         _isBusy = false;
                         return null;
                     }
 
-                    _with2.SelectedIndex = recvInt32;
+                    comboBox.SelectedIndex = recvInt32;
 
-                    _with1.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Stop();
 
                     _isBusy = false;
                     _isComplete = true;
@@ -289,18 +273,16 @@ namespace GarnoRex
 
                 case "zA": // ズーム・サイズ
 
-                    _with1.txtZoomSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
-                    _with1.txtZoomSize.itoa();
+                    _myForm.txtZoomSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
+                    _myForm.txtZoomSize.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "ズーム水平位置設定";
                     _cmd = "zB";
 
-                    string s3 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s3;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -308,17 +290,15 @@ namespace GarnoRex
 
                 case "zB": // ズーム・水平位置
 
-                    _with1.txtZoomHorizontal.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtZoomHorizontal.itoa();
+                    _myForm.txtZoomHorizontal.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtZoomHorizontal.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
                     ParameterName = "ズーム垂直位置設定";
                     _cmd = "zC";
 
-                    string s4 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s4;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -326,17 +306,15 @@ namespace GarnoRex
 
                 case "zC": // ズーム・垂直位置
 
-                    _with1.txtZoomVertical.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtZoomVertical.itoa();
+                    _myForm.txtZoomVertical.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtZoomVertical.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
                     ParameterName = "トリミング水平左側位置";
                     _cmd = "tA";
 
-                    string s5 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s5;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -344,17 +322,15 @@ namespace GarnoRex
 
                 case "tA": // トリミング・水平左側位置
 
-                    _with1.txtTrimmingHorizontalLeft.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtTrimmingHorizontalLeft.itoa();
+                    _myForm.txtTrimmingHorizontalLeft.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtTrimmingHorizontalLeft.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
                     ParameterName = "トリミング水平右側位置";
                     _cmd = "tB";
 
-                    string s6 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s6;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -362,17 +338,15 @@ namespace GarnoRex
 
                 case "tB": // トリミング・水平右側位置
 
-                    _with1.txtTrimmingHorizontalRight.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtTrimmingHorizontalRight.itoa();
+                    _myForm.txtTrimmingHorizontalRight.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtTrimmingHorizontalRight.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
                     ParameterName = "トリミング垂直上側位置";
                     _cmd = "tC";
 
-                    string s7 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s7;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -380,17 +354,15 @@ namespace GarnoRex
 
                 case "tC": // トリミング・垂直上側位置
 
-                    _with1.txtTrimmingVerticalUpper.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtTrimmingVerticalUpper.itoa();
+                    _myForm.txtTrimmingVerticalUpper.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtTrimmingVerticalUpper.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
                     ParameterName = "トリミング垂直下側位置";
                     _cmd = "tD";
 
-                    string s8 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s8;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -398,15 +370,13 @@ namespace GarnoRex
 
                 case "tD": // トリミング・垂直下側位置
 
-                    _with1.txtTrimmingVerticalLower.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtTrimmingVerticalLower.itoa();
+                    _myForm.txtTrimmingVerticalLower.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtTrimmingVerticalLower.itoa();
 
                     ParameterName = (" 画面の回転反転設定");
                     _cmd = "oF";
 
-                    string s9 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s9;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -414,36 +384,35 @@ namespace GarnoRex
 
                 case "oF": // 画面の回転反転設定
 
-                    _with1.lblHighLight_0.Visible = false;
-                    int turn_index = recvInt32;
+                    _myForm.lblHighLight_0.Visible = false;
 
                     Button focus_turnButton = null;
 
-                    switch (turn_index)
+                    switch (recvInt32)
                     {
                         case 0:
-                            focus_turnButton = _with1.btnTurn_0;
+                            focus_turnButton = _myForm.btnTurn_0;
                             break;
                         case 1:
-                            focus_turnButton = _with1.btnTurn_270;
+                            focus_turnButton = _myForm.btnTurn_270;
                             break;
                         case 2:
-                            focus_turnButton = _with1.btnTurn_90;
+                            focus_turnButton = _myForm.btnTurn_90;
                             break;
                         case 3:
-                            focus_turnButton = _with1.btnTurn_180;
+                            focus_turnButton = _myForm.btnTurn_180;
                             break;
                         case 4:
-                            focus_turnButton = _with1.btnReverse_Horizontal;
+                            focus_turnButton = _myForm.btnReverse_Horizontal;
                             break;
                         case 5:
-                            focus_turnButton = _with1.btnReverse_Vertical;
+                            focus_turnButton = _myForm.btnReverse_Vertical;
                             break;
                         case 6:
-                            focus_turnButton = _with1.btnReverse_270;
+                            focus_turnButton = _myForm.btnReverse_270;
                             break;
                         case 7:
-                            focus_turnButton = _with1.btnReverse_90;
+                            focus_turnButton = _myForm.btnReverse_90;
                             break;
                     }
 
@@ -452,13 +421,13 @@ namespace GarnoRex
                         focus_turnButton.Focus();
 
 
-                        _with1.lblHighLight_0.Location = new Point(focus_turnButton.Location.X - 4, focus_turnButton.Location.Y - 4);
-                        _with1.lblHighLight_0.Size = new Size(focus_turnButton.Size.Width + 8, focus_turnButton.Size.Height + 8);
+                        _myForm.lblHighLight_0.Location = new Point(focus_turnButton.Location.X - 4, focus_turnButton.Location.Y - 4);
+                        _myForm.lblHighLight_0.Size = new Size(focus_turnButton.Size.Width + 8, focus_turnButton.Size.Height + 8);
 
-                        _with1.lblHighLight_0.Visible = true;
+                        _myForm.lblHighLight_0.Visible = true;
                     }
 
-                    _with1.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Stop();
 
                     _isBusy = false;
                     _isComplete = true;
@@ -471,26 +440,24 @@ namespace GarnoRex
 
                 case "mA": // マルチ画面・モード
 
-                    _with2 = _with1.cmbMultiScreenMode;
+                    comboBox = _myForm.cmbMultiScreenMode;
 
                     // 範囲チェック
-                    if (recvInt32 < -1 || recvInt32 >= _with2.Items.Count)
+                    if (recvInt32 < -1 || recvInt32 >= comboBox.Items.Count)
                     {
                         _isBusy = false;
                         return null;
                     }
 
-                    _with2.SelectedIndex = recvInt32;
+                    comboBox.SelectedIndex = recvInt32;
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "水平拡大サイズ";
                     _cmd = "mC";
 
-                    string s10 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s10;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -498,18 +465,16 @@ namespace GarnoRex
 
                 case "mC": // マルチ画面・水平拡大サイズ
 
-                    _with1.txtHorizontalExpansionSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
-                    _with1.txtHorizontalExpansionSize.itoa();
+                    _myForm.txtHorizontalExpansionSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
+                    _myForm.txtHorizontalExpansionSize.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "水平切り出し位置";
                     _cmd = "mD";
 
-                    string s11 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s11;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -517,18 +482,16 @@ namespace GarnoRex
 
                 case "mD": // マルチ画面・拡大水平切り出し
 
-                    _with1.txtHorizontalCutSize.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtHorizontalCutSize.itoa();
+                    _myForm.txtHorizontalCutSize.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtHorizontalCutSize.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "垂直拡大サイズ";
                     _cmd = "mE";
 
-                    string s12 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s12;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -536,18 +499,16 @@ namespace GarnoRex
 
                 case "mE": // マルチ画面・垂直拡大サイズ
 
-                    _with1.txtVerticalExpansionSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
-                    _with1.txtVerticalExpansionSize.itoa();
+                    _myForm.txtVerticalExpansionSize.Value = (System.Convert.ToDecimal(recvInt32) + 1000) / 10;
+                    _myForm.txtVerticalExpansionSize.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "垂直切り出し位置";
                     _cmd = "mF";
 
-                    string s13 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s13;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -555,18 +516,16 @@ namespace GarnoRex
 
                 case "mF": // マルチ画面・垂直拡大切り出し
 
-                    _with1.txtVerticalCutSize.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtVerticalCutSize.itoa();
+                    _myForm.txtVerticalCutSize.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtVerticalCutSize.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "ベゼル幅";
                     _cmd = "mG";
 
-                    string s14 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s14;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -574,18 +533,16 @@ namespace GarnoRex
 
                 case "mG": // マルチ画面・ベゼル幅
 
-                    _with1.txtBezelWidth.Value = System.Convert.ToDecimal(recvInt32) / 10;
-                    _with1.txtBezelWidth.itoa();
+                    _myForm.txtBezelWidth.Value = System.Convert.ToDecimal(recvInt32) / 10;
+                    _myForm.txtBezelWidth.itoa();
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "入力映像へのクロススーパー";
                     _cmd = "mB";
 
-                    string s15 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s15;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -593,17 +550,17 @@ namespace GarnoRex
 
                 case "mB": // マルチ画面・入力映像へのクロススーパー
 
-                    _with1.lblHighLight_1.Visible = false;
+                    _myForm.lblHighLight_1.Visible = false;
 
                     Button focus_crossSuperButton = null;
 
                     switch (recvInt32)
                     {
                         case 0:
-                            focus_crossSuperButton = _with1.btnCrossSuper_OFF;
+                            focus_crossSuperButton = _myForm.btnCrossSuper_OFF;
                             break;
                         case 1:
-                            focus_crossSuperButton = _with1.btnCrossSuper_ON;
+                            focus_crossSuperButton = _myForm.btnCrossSuper_ON;
                             break;
                     }
 
@@ -611,13 +568,13 @@ namespace GarnoRex
                     {
                         focus_crossSuperButton.Focus();
 
-                        _with1.lblHighLight_1.Location = new Point(focus_crossSuperButton.Location.X - 4, focus_crossSuperButton.Location.Y - 4);
-                        _with1.lblHighLight_1.Size = new Size(focus_crossSuperButton.Size.Width + 8, focus_crossSuperButton.Size.Height + 8);
+                        _myForm.lblHighLight_1.Location = new Point(focus_crossSuperButton.Location.X - 4, focus_crossSuperButton.Location.Y - 4);
+                        _myForm.lblHighLight_1.Size = new Size(focus_crossSuperButton.Size.Width + 8, focus_crossSuperButton.Size.Height + 8);
 
-                        _with1.lblHighLight_1.Visible = true;
+                        _myForm.lblHighLight_1.Visible = true;
                     }
 
-                    _with1.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Stop();
 
                     _isBusy = false;
                     _isComplete = true;
@@ -630,17 +587,17 @@ namespace GarnoRex
 
                 case "oH": // 映像・内蔵テストパターン
 
-                    _with1.lblHighLight_2.Visible = false;
+                    _myForm.lblHighLight_2.Visible = false;
 
                     Button focus_testPatternButton = null;
 
                     switch (recvInt32)
                     {
                         case 0:
-                            focus_testPatternButton = _with1.btnTestPattern_OFF;
+                            focus_testPatternButton = _myForm.btnTestPattern_OFF;
                             break;
                         case 1:
-                            focus_testPatternButton = _with1.btnTestPattern_ON;
+                            focus_testPatternButton = _myForm.btnTestPattern_ON;
                             break;
                     }
 
@@ -648,21 +605,19 @@ namespace GarnoRex
                     {
                         focus_testPatternButton.Focus();
 
-                        _with1.lblHighLight_2.Location = new Point(focus_testPatternButton.Location.X - 4, focus_testPatternButton.Location.Y - 4);
-                        _with1.lblHighLight_2.Size = new Size(focus_testPatternButton.Size.Width + 8, focus_testPatternButton.Size.Height + 8);
+                        _myForm.lblHighLight_2.Location = new Point(focus_testPatternButton.Location.X - 4, focus_testPatternButton.Location.Y - 4);
+                        _myForm.lblHighLight_2.Size = new Size(focus_testPatternButton.Size.Width + 8, focus_testPatternButton.Size.Height + 8);
 
-                        _with1.lblHighLight_2.Visible = true;
+                        _myForm.lblHighLight_2.Visible = true;
                     }
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "出力ミュートの設定";
                     _cmd = "oA";
 
-                    string s16 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s16;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -670,23 +625,23 @@ namespace GarnoRex
 
                 case "oA": // 映像・出力ミュートの設定
 
-                    _with1.lblHighLight_3.Visible = false;
+                    _myForm.lblHighLight_3.Visible = false;
 
                     Button focus_muteButton = null;
 
                     switch (recvInt32)
                     {
                         case 0:
-                            focus_muteButton = _with1.btnMute_OFF;
+                            focus_muteButton = _myForm.btnMute_OFF;
                             break;
                         case 1:
-                            focus_muteButton = _with1.btnMute_VideoAudio;
+                            focus_muteButton = _myForm.btnMute_VideoAudio;
                             break;
                         case 2:
-                            focus_muteButton = _with1.btnMute_VideoOnly;
+                            focus_muteButton = _myForm.btnMute_VideoOnly;
                             break;
                         case 3:
-                            focus_muteButton = _with1.btnMute_AudioOnly;
+                            focus_muteButton = _myForm.btnMute_AudioOnly;
                             break;
                     }
 
@@ -694,21 +649,19 @@ namespace GarnoRex
                     {
                         focus_muteButton.Focus();
 
-                        _with1.lblHighLight_3.Location = new Point(focus_muteButton.Location.X - 4, focus_muteButton.Location.Y - 4);
-                        _with1.lblHighLight_3.Size = new Size(focus_muteButton.Size.Width + 8, focus_muteButton.Size.Height + 8);
+                        _myForm.lblHighLight_3.Location = new Point(focus_muteButton.Location.X - 4, focus_muteButton.Location.Y - 4);
+                        _myForm.lblHighLight_3.Size = new Size(focus_muteButton.Size.Width + 8, focus_muteButton.Size.Height + 8);
 
-                        _with1.lblHighLight_3.Visible = true;
+                        _myForm.lblHighLight_3.Visible = true;
                     }
 
-                    _with1.tmrGetParameter.Stop();
-                    _with1.tmrGetParameter.Start();
+                    _myForm.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Start();
 
                     ParameterName = "映像のフリーズ設定";
                     _cmd = "oB";
 
-                    string s17 = string.Format("#${0:00}{1}00000", _ID, _cmd);
-
-                    return s17;
+                    return string.Format("#${0:00}{1}00000", _ID, _cmd);
 
                 #endregion
 
@@ -716,17 +669,17 @@ namespace GarnoRex
 
                 case "oB": // 映像・映像のフリーズ設定
 
-                    _with1.lblHighLight_4.Visible = false;
+                    _myForm.lblHighLight_4.Visible = false;
 
                     Button focus_freezeButton = null;
 
                     switch (recvInt32)
                     {
                         case 0:
-                            focus_freezeButton = _with1.btnFreeze_OFF;
+                            focus_freezeButton = _myForm.btnFreeze_OFF;
                             break;
                         case 1:
-                            focus_freezeButton = _with1.btnFreeze_ON;
+                            focus_freezeButton = _myForm.btnFreeze_ON;
                             break;
                     }
 
@@ -734,13 +687,13 @@ namespace GarnoRex
                     {
                         focus_freezeButton.Focus();
 
-                        _with1.lblHighLight_4.Location = new Point(focus_freezeButton.Location.X - 4, focus_freezeButton.Location.Y - 4);
-                        _with1.lblHighLight_4.Size = new Size(focus_freezeButton.Size.Width + 8, focus_freezeButton.Size.Height + 8);
+                        _myForm.lblHighLight_4.Location = new Point(focus_freezeButton.Location.X - 4, focus_freezeButton.Location.Y - 4);
+                        _myForm.lblHighLight_4.Size = new Size(focus_freezeButton.Size.Width + 8, focus_freezeButton.Size.Height + 8);
 
-                        _with1.lblHighLight_4.Visible = true;
+                        _myForm.lblHighLight_4.Visible = true;
                     }
 
-                    _with1.tmrGetParameter.Stop();
+                    _myForm.tmrGetParameter.Stop();
 
                     _isBusy = false;
                     _isComplete = true;

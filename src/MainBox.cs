@@ -59,8 +59,7 @@ namespace GarnoRex
             }
 
             // 初期化
-            MainBox m_MainBox = this;
-            GetParameters.InitializeModule(ref m_MainBox);
+            GetParameters.InitializeModule(this);
             NetworkClient.TitleText = this.Text;
         }
 
