@@ -22,7 +22,7 @@ namespace GarnoRex
 
 			byte id = Convert.ToByte(numID_0.Value);
 
-			int res = Convert.ToInt32(cmbResolution.SelectedIndex);
+			int res = cmbResolution.SelectedIndex;
 			if (res == -1)
 			{
 				return;
@@ -45,7 +45,7 @@ namespace GarnoRex
 
 			byte id = Convert.ToByte(numID_0.Value);
 
-			int mod = Convert.ToInt32(cmbAspect.SelectedIndex);
+			int mod = cmbAspect.SelectedIndex;
 			if (mod == -1)
 			{
 				return;
@@ -68,14 +68,14 @@ namespace GarnoRex
 
 			byte id = Convert.ToByte(numID_0.Value);
 
-			int mod = Convert.ToInt32(cmbSeamlessMode.SelectedIndex);
+			int mod = cmbSeamlessMode.SelectedIndex;
 			if (mod == -1)
 			{
 				return;
 			}
 			cmbSeamlessMode.Focus();
 
-			string cmdStr = default(string);
+			string cmdStr = null;
 			switch (mod)
 			{
 				case 0:
@@ -139,7 +139,7 @@ namespace GarnoRex
 
 			byte id = Convert.ToByte(numID_0.Value);
 
-			int mod = Convert.ToInt32(cmbPowerSaving.SelectedIndex);
+			int mod = cmbPowerSaving.SelectedIndex;
 			if (mod == -1)
 			{
 				return;
@@ -618,7 +618,7 @@ namespace GarnoRex
 
 			byte id = Convert.ToByte(numID_2.Value);
 
-			int mod = Convert.ToInt32(cmbMultiScreenMode.SelectedIndex);
+			int mod = cmbMultiScreenMode.SelectedIndex;
 			if (mod == -1)
 			{
 				return;
@@ -1044,11 +1044,8 @@ namespace GarnoRex
 
 			// 終端文字（\r）で行分割して処理します
 
-			// 受信文字列を取り出して
-			string tmp_string = _readBuffer;
-
 			// 終端文字毎に分割してメッセージ表示
-			string[] responses = tmp_string.Split(new char[] { '\r' });
+			string[] responses = _readBuffer.Split(new char[] { '\r' });
 
 			for (int i = 0; i <= responses.Length - 1; i++)
 			{
@@ -1107,9 +1104,9 @@ namespace GarnoRex
 				tmrBegineConnect.Start();
 			}
 
-			if (eventArgs.KeyChar < Strings.ChrW(48) | Strings.ChrW(57) < eventArgs.KeyChar)
+			if (eventArgs.KeyChar < '0' | '9' < eventArgs.KeyChar)
 			{
-				if (eventArgs.KeyChar != '.' && eventArgs.KeyChar != Strings.ChrW(8))
+				if (eventArgs.KeyChar != '.' && eventArgs.KeyChar != '\b')
 				{
 					eventArgs.Handled = true;
 				}
@@ -1150,9 +1147,9 @@ namespace GarnoRex
 				tmrBegineConnect.Start();
 			}
 
-			if (eventArgs.KeyChar < Strings.ChrW(48) | Strings.ChrW(57) < eventArgs.KeyChar)
+			if (eventArgs.KeyChar < '0' | '9' < eventArgs.KeyChar)
 			{
-				if (eventArgs.KeyChar != Strings.ChrW(8))
+				if (eventArgs.KeyChar != '\b')
 				{
 					eventArgs.Handled = true;
 				}

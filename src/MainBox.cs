@@ -50,10 +50,7 @@ namespace GarnoRex
                     if (ctrl.GetType().Equals(typeof(System.Windows.Forms.VScrollBar)))
                     {
                         System.Windows.Forms.VScrollBar vsb = (System.Windows.Forms.VScrollBar)ctrl;
-                        {
-                            var withBlock = vsb;
-                            withBlock.Top = withBlock.Top - 4;
-                        }
+                        vsb.Top = vsb.Top - 4;
                     }
                 }
             }
@@ -239,7 +236,7 @@ namespace GarnoRex
                 }
             }
 
-            bool bRecurs = false;   // UDP・TCP用のスキップ変数
+            bool bConnected = false;   // 接続できたか（コントロールの有効/無効）
 
             // ポートが開いていない場合、開く
             const bool bEnableDTR = true;
@@ -263,7 +260,7 @@ namespace GarnoRex
                     SerialPort1.DiscardOutBuffer();
                     SerialPort1.DiscardInBuffer();
 
-                    bRecurs = SerialPort1.IsOpen;
+                    bConnected = SerialPort1.IsOpen;
                 }
                 catch (UnauthorizedAccessException ex)
                 {
@@ -372,7 +369,7 @@ namespace GarnoRex
                         this.Text = NetworkClient.TitleText;
                         this.Refresh();
 
-                        bRecurs = true;
+                        bConnected = true;
                     }
                     if (cmbNetworkCM.Text.Equals("TCP"))
                     {
@@ -429,7 +426,7 @@ namespace GarnoRex
                                     }
                                 }
 
-                                bRecurs = true;
+                                bConnected = true;
                             }
                         }
                     }
@@ -455,21 +452,21 @@ namespace GarnoRex
                     if (ctrl.GetType().Equals(typeof(Button)))
                     {
                         Button btn = (Button)ctrl;
-                        btn.Enabled = bRecurs;
+                        btn.Enabled = bConnected;
                     }
                     if (ctrl.GetType().Equals(typeof(System.Windows.Forms.VScrollBar)))
                     {
                         System.Windows.Forms.VScrollBar vsb = (System.Windows.Forms.VScrollBar)ctrl;
-                        vsb.Enabled = bRecurs;
+                        vsb.Enabled = bConnected;
                     }
                     if (ctrl.GetType().Equals(typeof(System.Windows.Forms.HScrollBar)))
                     {
                         System.Windows.Forms.HScrollBar hsb = (System.Windows.Forms.HScrollBar)ctrl;
-                        hsb.Enabled = bRecurs;
+                        hsb.Enabled = bConnected;
                     }
                 }
             }
-            btnSend.Enabled = bRecurs;
+            btnSend.Enabled = bConnected;
         }
 
         // コマンド送信
@@ -504,7 +501,7 @@ namespace GarnoRex
                     SerialPort1.DataReceived -= SerialPort1_DataReceived;
                 }
 
-                foreach (string s in cmdStr.Split(Conversions.ToChar("\r")))
+                foreach (string s in cmdStr.Split('\r'))
                 {
                     if (s != null && s.Length > 0)
                     {
