@@ -49,23 +49,23 @@ namespace GarnoRex
                         NetworkClient.tcpSocket = null;
                         this.Text = NetworkClient.TitleText + " - " + "TCPポート 再試行...";
                         this.Refresh();
-                        foreach (TabPage TabPage1 in this.TabControl1.TabPages)
+                        foreach (TabPage tabPage in this.TabControl1.TabPages)
                         {
-                            foreach (Control TabPage1_Control in TabPage1.Controls)
+                            foreach (Control control in tabPage.Controls)
                             {
-                                if (TabPage1_Control.GetType().Equals(typeof(Button)))
+                                if (control.GetType().Equals(typeof(Button)))
                                 {
-                                    Button ctrl = (Button)TabPage1_Control;
+                                    Button ctrl = (Button)control;
                                     ctrl.Enabled = false;
                                 }
-                                if (TabPage1_Control.GetType().Equals(typeof(VScrollBar)))
+                                if (control.GetType().Equals(typeof(VScrollBar)))
                                 {
-                                    VScrollBar ctrl = (VScrollBar)TabPage1_Control;
+                                    VScrollBar ctrl = (VScrollBar)control;
                                     ctrl.Enabled = false;
                                 }
-                                if (TabPage1_Control.GetType().Equals(typeof(HScrollBar)))
+                                if (control.GetType().Equals(typeof(HScrollBar)))
                                 {
-                                    HScrollBar ctrl = (HScrollBar)TabPage1_Control;
+                                    HScrollBar ctrl = (HScrollBar)control;
                                     ctrl.Enabled = false;
                                 }
                             }
@@ -150,7 +150,6 @@ namespace GarnoRex
             }
             public bgwTcpReceivingResult(string response)
             {
-                this.m_response = String.Empty;
                 this.m_response = response;
             }
         }
@@ -237,23 +236,23 @@ namespace GarnoRex
                     this.Refresh();
                     AsynchronousClient.disconnectString = String.Empty;
                 }
-                foreach (TabPage TabPage1 in this.TabControl1.TabPages)
+                foreach (TabPage tabPage in this.TabControl1.TabPages)
                 {
-                    foreach (Control TabPage1_Control in TabPage1.Controls)
+                    foreach (Control control in tabPage.Controls)
                     {
-                        if (TabPage1_Control.GetType().Equals(typeof(Button)))
+                        if (control.GetType().Equals(typeof(Button)))
                         {
-                            Button ctrl = (Button)TabPage1_Control;
+                            Button ctrl = (Button)control;
                             ctrl.Enabled = false;
                         }
-                        if (TabPage1_Control.GetType().Equals(typeof(VScrollBar)))
+                        if (control.GetType().Equals(typeof(VScrollBar)))
                         {
-                            VScrollBar ctrl = (VScrollBar)TabPage1_Control;
+                            VScrollBar ctrl = (VScrollBar)control;
                             ctrl.Enabled = false;
                         }
-                        if (TabPage1_Control.GetType().Equals(typeof(HScrollBar)))
+                        if (control.GetType().Equals(typeof(HScrollBar)))
                         {
-                            HScrollBar ctrl = (HScrollBar)TabPage1_Control;
+                            HScrollBar ctrl = (HScrollBar)control;
                             ctrl.Enabled = false;
                         }
                     }
@@ -276,49 +275,41 @@ namespace GarnoRex
 
         private void btnGetParameter_1_Click(object sender, EventArgs e)
         {
-            string strCommand;
             string retVal;
             byte GetID = Convert.ToByte(this.numID_0.Value);
             retVal = GetParameters.SeqStart(0, GetID);
             if (String.IsNullOrEmpty(retVal)) return;
-            strCommand = retVal;
-            string rtnStr = SendCommand(strCommand, false);
+            string rtnStr = SendCommand(retVal, false);
             if (rtnStr == null) return;
         }
 
         private void btnGetParameter_2_Click(object eventSender, EventArgs eventArgs)
         {
-            string strCommand;
             string retVal;
             byte GetID = Convert.ToByte(this.numID_1.Value);
             retVal = GetParameters.SeqStart(1, GetID);
             if (String.IsNullOrEmpty(retVal)) return;
-            strCommand = retVal;
-            string rtnStr = SendCommand(strCommand, false);
+            string rtnStr = SendCommand(retVal, false);
             if (rtnStr == null) return;
         }
 
         private void btnGetParameter_3_Click(object sender, EventArgs e)
         {
-            string strCommand;
             string retVal;
             byte GetID = Convert.ToByte(this.numID_2.Value);
             retVal = GetParameters.SeqStart(2, GetID);
             if (String.IsNullOrEmpty(retVal)) return;
-            strCommand = retVal;
-            string rtnStr = SendCommand(strCommand, false);
+            string rtnStr = SendCommand(retVal, false);
             if (rtnStr == null) return;
         }
 
         private void btnGetParameter_4_Click(object sender, EventArgs e)
         {
-            string strCommand;
             string retVal;
             byte GetID = Convert.ToByte(this.numID_3.Value);
             retVal = GetParameters.SeqStart(3, GetID);
             if (String.IsNullOrEmpty(retVal)) return;
-            strCommand = retVal;
-            string rtnStr = SendCommand(strCommand, false);
+            string rtnStr = SendCommand(retVal, false);
             if (rtnStr == null) return;
         }
 

@@ -228,9 +228,8 @@ namespace GarnoRex
 
         public void atoi()
         {
-            string tmp = Text;
             decimal result = _value;
-            if (decimal.TryParse(tmp, out result) == false) result = _value;
+            if (decimal.TryParse(Text, out result) == false) result = _value;
             _value = result;
             // 範囲外の場合は丸める
             if (_value < _minimun)

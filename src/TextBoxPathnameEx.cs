@@ -59,7 +59,7 @@ namespace GarnoRex
 
             if (_button != null)
             {
-                FindForm().AcceptButton = (IButtonControl)Button;
+                FindForm().AcceptButton = Button;
             }
         }
 
