@@ -1,11 +1,9 @@
 using GarnoRex.My;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Strings = Microsoft.VisualBasic.Strings;
 
 namespace GarnoRex
 {

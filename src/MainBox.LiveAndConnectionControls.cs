@@ -1,10 +1,6 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.IO.Ports;
-using System.Resources;
 using System.Windows.Forms;
 namespace GarnoRex
 {

@@ -1,10 +1,8 @@
 using System;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Windows.Forms;
 
 namespace GarnoRex

@@ -1,5 +1,3 @@
-using System.Text;
-
 namespace GarnoRex
 {
     public class TextBoxMultiLineEx : System.Windows.Forms.TextBox
