@@ -625,11 +625,7 @@ namespace GarnoRex
         // コマンド詳細
         private string CommandString(byte ID, string cmd, int Value)
         {
-            string strCMD = null;
-
-            strCMD = string.Format(@"#${0:00}{1}{2:+0000;-0000;00000}", ID, cmd, Value);
-
-            return strCMD;
+            return string.Format(@"#${0:00}{1}{2:+0000;-0000;00000}", ID, cmd, Value);
         }
 
         // ID登録内容

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace GarnoRex
 {
@@ -8,7 +7,6 @@ namespace GarnoRex
     {
         private const int PROCESS_MAX = 32;
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         public static int GetMultiNumber()
         {
             List<int> intList = new List<int>();

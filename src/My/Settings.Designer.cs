@@ -23,8 +23,8 @@ namespace GarnoRex.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object migrated = addedHandlerLockObject;
-                    System.Threading.Monitor.Enter(migrated);
+                    object lockObject = addedHandlerLockObject;
+                    System.Threading.Monitor.Enter(lockObject);
                     try {
                         if ((addedHandler == false)) {
                             My.MyProject.Application.Shutdown += AutoSaveSettings;
@@ -32,7 +32,7 @@ namespace GarnoRex.My {
                         }
                     }
                     finally {
-                        System.Threading.Monitor.Exit(migrated);
+                        System.Threading.Monitor.Exit(lockObject);
                     }
                 }
                 return defaultInstance;
