@@ -373,7 +373,7 @@ namespace GarnoRex
                     _myForm.txtTrimmingVerticalLower.Value = System.Convert.ToDecimal(recvInt32) / 10;
                     _myForm.txtTrimmingVerticalLower.itoa();
 
-                    ParameterName = (" 画面の回転反転設定");
+                    ParameterName = " 画面の回転反転設定";
                     _cmd = "oF";
 
                     return string.Format("#${0:00}{1}00000", _ID, _cmd);
